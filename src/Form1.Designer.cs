@@ -30,6 +30,8 @@ namespace Sombrero
         {
             this.bIndividuell = new System.Windows.Forms.Button();
             this.bIndividuellSensor = new System.Windows.Forms.Button();
+            this.bHexFile = new System.Windows.Forms.Button();
+            this.ofdHexFile = new System.Windows.Forms.OpenFileDialog();
             this.SuspendLayout();
             // 
             // bIndividuell
@@ -52,11 +54,27 @@ namespace Sombrero
             this.bIndividuellSensor.UseVisualStyleBackColor = true;
             this.bIndividuellSensor.Click += new System.EventHandler(this.bIndividuellSensor_Click);
             // 
+            // bHexFile
+            // 
+            this.bHexFile.Location = new System.Drawing.Point(12, 70);
+            this.bHexFile.Name = "bHexFile";
+            this.bHexFile.Size = new System.Drawing.Size(200, 23);
+            this.bHexFile.TabIndex = 2;
+            this.bHexFile.Text = "Hex-Datei senden";
+            this.bHexFile.UseVisualStyleBackColor = true;
+            this.bHexFile.Click += new System.EventHandler(this.bHexFile_Click);
+            // 
+            // ofdHexFile
+            // 
+            this.ofdHexFile.Filter = "Hex-Dateien (*.hex)|*.hex";
+            this.ofdHexFile.Title = "Hex-Datei senden";
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(224, 76);
+            this.ClientSize = new System.Drawing.Size(224, 105);
+            this.Controls.Add(this.bHexFile);
             this.Controls.Add(this.bIndividuellSensor);
             this.Controls.Add(this.bIndividuell);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -71,5 +89,7 @@ namespace Sombrero
 
         private System.Windows.Forms.Button bIndividuell;
         private System.Windows.Forms.Button bIndividuellSensor;
+        private System.Windows.Forms.Button bHexFile;
+        private System.Windows.Forms.OpenFileDialog ofdHexFile;
     }
 }
