@@ -10,11 +10,6 @@ namespace Sombrero.Tests
             return Ui.Open<FormIndividuellSensor>("bIndividuellSensor");
         }
 
-        static string Send(FormIndividuellSensor form)
-        {
-            return Assert.Single(Ui.Frames(() => Ui.Press(form, "bSendIndividual")));
-        }
-
         static void Set(FormIndividuellSensor form, string name, decimal value)
         {
             Ui.Get<NumericUpDown>(form, name).Value = value;
@@ -36,7 +31,7 @@ namespace Sombrero.Tests
             Set(form, "nudStatusL", 7);
             Ui.Get<CheckBox>(form, "cbAckNeeded").Checked = true;
 
-            Assert.Equal("AA 0C 45 00 02 00 44 3A 12 45 67 FF 01 00", Send(form));
+            Assert.Equal("AA 0C 45 00 02 00 44 3A 12 45 67 FF 01 00", Ui.Send(form));
         }
 
         [Fact]
@@ -45,10 +40,10 @@ namespace Sombrero.Tests
             FormIndividuellSensor form = Open();
             Ui.Get<ComboBox>(form, "cbDeviceType").SelectedIndex = 5;
             Set(form, "nudStatusL", 20.0m);
-            Assert.Equal("AA 0C 45 00 00 00 45 00 00 00 63 FF 00 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 45 00 00 00 63 FF 00 00", Ui.Send(form));
 
             Set(form, "nudStatusL", -30.0m);
-            Assert.Equal("AA 0C 45 00 00 00 45 00 00 00 00 FF 00 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 45 00 00 00 00 FF 00 00", Ui.Send(form));
         }
 
         [Fact]
@@ -60,7 +55,7 @@ namespace Sombrero.Tests
             Ui.Get<ComboBox>(form, "cbData1Data0").SelectedIndex = 3;
 
             // Status is a temperature here too: 0.0 degrees gives 59 (0x3B).
-            Assert.Equal("AA 0C 45 00 00 00 48 00 0F E3 3B FF 00 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 48 00 0F E3 3B FF 00 00", Ui.Send(form));
         }
 
         [Fact]
@@ -68,13 +63,13 @@ namespace Sombrero.Tests
         {
             FormIndividuellSensor form = Open();
             Ui.Get<ComboBox>(form, "cbBetriebsmode").SelectedIndex = 3;
-            Assert.Equal("AA 0C 45 00 00 00 40 00 00 00 00 02 00 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 40 00 00 00 00 02 00 00", Ui.Send(form));
 
             Ui.Get<RadioButton>(form, "rbFlags").Checked = true;
-            Assert.Equal("AA 0C 45 00 00 00 40 00 00 00 00 00 00 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 40 00 00 00 00 00 00 00", Ui.Send(form));
 
             Ui.Get<CheckBox>(form, "cbBatteryLow").Checked = true;
-            Assert.Equal("AA 0C 45 00 00 00 40 00 00 00 00 01 00 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 40 00 00 00 00 01 00 00", Ui.Send(form));
         }
 
         [Fact]
@@ -86,7 +81,7 @@ namespace Sombrero.Tests
             cbRepeat.Checked = true;
             Set(form, "nudTimer", 2);
 
-            Send(form);
+            Ui.Send(form);
             Assert.True(tRepeat.Enabled);
             Assert.Empty(Ui.Frames(() => Ui.Call(form, "tRepeat_Tick")));
             Assert.Single(Ui.Frames(() => Ui.Call(form, "tRepeat_Tick")));

@@ -11,11 +11,6 @@ namespace Sombrero.Tests
             return Ui.Open<FormIndividuell>("bIndividuell");
         }
 
-        static string Send(FormIndividuell form)
-        {
-            return Assert.Single(Ui.Frames(() => Ui.Press(form, "bSendIndividual")));
-        }
-
         [Fact]
         public void Senden_sends_the_telegram_of_the_controls_through_Form1()
         {
@@ -26,7 +21,7 @@ namespace Sombrero.Tests
             Ui.Get<CheckBox>(form, "cbBeschattung").Checked = true;
             Ui.Get<NumericUpDown>(form, "nudLaufzeit").Value = 30;
 
-            Assert.Equal("AA 0C 45 02 01 00 20 00 02 1E 00 00 01 00", Send(form));
+            Assert.Equal("AA 0C 45 02 01 00 20 00 02 1E 00 00 01 00", Ui.Send(form));
         }
 
         [Fact]
@@ -45,13 +40,13 @@ namespace Sombrero.Tests
             FormIndividuell form = Open();
             Ui.Get<NumericUpDown>(form, "nudLaufzeit").Value = 200;
             Ui.Get<ComboBox>(form, "cbLumoCommand").SelectedIndex = 2;
-            Assert.Equal("AA 0C 45 00 00 00 04 00 00 C8 00 00 01 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 04 00 00 C8 00 00 01 00", Ui.Send(form));
 
             Ui.Get<RadioButton>(form, "rbLumoCommand").Checked = true;
-            Assert.Equal("AA 0C 45 00 00 00 04 00 00 02 00 00 01 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 04 00 00 02 00 00 01 00", Ui.Send(form));
 
             Ui.Get<ComboBox>(form, "cbLumoCommand").SelectedIndex = 4;
-            Assert.Equal("AA 0C 45 00 00 00 04 00 00 FF 00 00 01 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 04 00 00 FF 00 00 01 00", Ui.Send(form));
         }
 
         [Fact]
@@ -66,7 +61,7 @@ namespace Sombrero.Tests
 
             tbMessage.Text = "0x00 0x04 0x12 0x00 0x00 0x00 0x7F";
             Ui.Get<CheckBox>(form, "cbAckNeeded").Checked = false;
-            Assert.Equal("AA 0C 45 00 00 00 04 12 00 00 00 7F 00 00", Send(form));
+            Assert.Equal("AA 0C 45 00 00 00 04 12 00 00 00 7F 00 00", Ui.Send(form));
             Assert.Equal(Color.LightGray, tbMessage.BackColor);
         }
     }

@@ -43,6 +43,12 @@ namespace Sombrero.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
+        /// <summary>Presses the dialog's Senden and returns the one frame it sent.</summary>
+        public static string Send(Form form)
+        {
+            return Assert.Single(Frames(() => Press(form, "bSendIndividual")));
+        }
+
         /// <summary>The lines the stand-in printed while the action ran, without "USB -> ".</summary>
         public static List<string> Frames(Action action)
         {
