@@ -63,12 +63,15 @@ namespace Sombrero
         {
             string strLine = "";
 
-            while ((strLine = Reader.ReadLine()) != null)
+            using (Reader)
             {
-                if (strLine.StartsWith(":"))
+                while ((strLine = Reader.ReadLine()) != null)
                 {
-                    strLine = strLine.Substring(1, strLine.Length - 1);
-                    SortIn(strLine);
+                    if (strLine.StartsWith(":"))
+                    {
+                        strLine = strLine.Substring(1, strLine.Length - 1);
+                        SortIn(strLine);
+                    }
                 }
             }
             CreateChecksum();

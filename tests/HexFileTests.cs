@@ -102,6 +102,24 @@ namespace Sombrero.Tests
         }
 
         [Fact]
+        public void The_file_is_closed_after_reading_also_when_a_record_is_broken()
+        {
+            string good = Write(Record(0x10, "00", "0102"));
+            string broken = Write(":zz");
+            CReadHexFile goodFile = new CReadHexFile(good);
+            CReadHexFile brokenFile = new CReadHexFile(broken);
+            goodFile.InitializeReadOut("0002");
+            brokenFile.InitializeReadOut("0002");
+
+            goodFile.ReadFile();
+            Assert.Throws<FormatException>(() => brokenFile.ReadFile());
+
+            // An open reader would refuse the file to a writer that shares it with nobody.
+            File.Open(good, FileMode.Open, FileAccess.Write, FileShare.None).Dispose();
+            File.Open(broken, FileMode.Open, FileAccess.Write, FileShare.None).Dispose();
+        }
+
+        [Fact]
         public void The_checksum_makes_all_bytes_add_up_to_zero_also_over_file_data_in_the_last_cell()
         {
             foreach (CReadHexFile hexFile in new[] {
