@@ -777,6 +777,10 @@ namespace Sombrero
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                tRepeat.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -90,6 +90,12 @@ namespace Sombrero.Tests
             cbRepeat.Checked = false;
             Assert.Empty(Ui.Frames(() => Ui.Call(form, "tRepeat_Tick")));
             Assert.False(tRepeat.Enabled);
+
+            // Closing the dialog ends the repetition for good.
+            cbRepeat.Checked = true;
+            Ui.Send(form);
+            form.Close();
+            Assert.False(tRepeat.Enabled);
         }
     }
 }
