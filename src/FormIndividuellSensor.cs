@@ -1430,6 +1430,7 @@ namespace Sombrero
             // 
             // cbData1Data0
             // 
+            this.cbData1Data0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbData1Data0.FormattingEnabled = true;
             this.cbData1Data0.Items.AddRange(new object[] {
             "Off",

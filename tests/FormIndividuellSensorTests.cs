@@ -56,6 +56,11 @@ namespace Sombrero.Tests
 
             // Status is a temperature here too: 0.0 degrees gives 59 (0x3B).
             Assert.Equal("AA 0C 45 00 00 00 48 00 0F E3 3B FF 00 00", Ui.Send(form));
+
+            // A typed text that names no threshold keeps the chosen one.
+            Ui.Type(Ui.Get<ComboBox>(form, "cbData1Data0"), "xyz");
+            Set(form, "nudData1Data0L", 15);
+            Assert.Equal("AA 0C 45 00 00 00 48 00 0F 03 3B FF 00 00", Ui.Send(form));
         }
 
         [Fact]

@@ -30,6 +30,16 @@ namespace Sombrero.Tests
             typeof(Control).GetMethod("OnClick", Private).Invoke(Get<Control>(owner, button), new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Sends each character to the control as a key typed on the keyboard.</summary>
+        public static void Type(Control control, string text)
+        {
+            foreach (char character in text)
+            {
+                Message message = Message.Create(control.Handle, 0x0102 /* WM_CHAR */, (IntPtr)character, IntPtr.Zero);
+                typeof(Control).GetMethod("WndProc", Private).Invoke(control, new object[] { message });
+            }
+        }
+
         public static void Call(object owner, string method)
         {
             owner.GetType().GetMethod(method, Private).Invoke(owner, new object[] { null, EventArgs.Empty });
