@@ -199,23 +199,23 @@ namespace Sombrero
             if (gbData10.Enabled)
             {
                 // Datafeld 1 und Datafeld 0
-                int temp = Convert.ToInt32(nudData1Data0L.Value);
+                int angle = Convert.ToInt32(nudData1Data0L.Value);
                 // Angle mode packs a 12-bit value. Byte 3 takes bits 0..7. The high nibble of byte
                 // 4 takes bits 8..11, and its low nibble takes the threshold index. Example: 3599
                 // (0xE0F) with index 3 gives byte 3 = 0x0F and byte 4 = 0xE3.
-                temp &= 0xFF;
-                buffer[3] = Convert.ToByte(temp);
-                temp = Convert.ToInt32(nudData1Data0L.Value);
-                // temp / 16 shifts bits 8..11 into the high nibble. The control's 0..3599 range
+                angle &= 0xFF;
+                buffer[3] = Convert.ToByte(angle);
+                angle = Convert.ToInt32(nudData1Data0L.Value);
+                // angle / 16 shifts bits 8..11 into the high nibble. The control's 0..3599 range
                 // keeps the quotient at most 224, so the byte conversion cannot overflow.
-                var five = Convert.ToByte(temp / 16);
-                five &= 0xF0;
+                var highNibble = Convert.ToByte(angle / 16);
+                highNibble &= 0xF0;
                 // The threshold list has exactly 16 entries, so the index fits the low nibble. It
                 // must not be negative, since the byte conversion throws on -1.
-                var four = Convert.ToByte(cbData1Data0.SelectedIndex);
-                four &= 0x0F;
-                buffer[4] = five;
-                buffer[4] |= four;
+                var lowNibble = Convert.ToByte(cbData1Data0.SelectedIndex);
+                lowNibble &= 0x0F;
+                buffer[4] = highNibble;
+                buffer[4] |= lowNibble;
             }
             else
             {
