@@ -93,7 +93,7 @@ namespace Sombrero
                 case "00":
                     for (int i = 0; i < iNumberBytes; i++)
                     {
-                        arr_strLine[i] = strLine.Substring((8) + i * 2, 2);
+                        arr_strLine[i] = strLine.Substring(8 + i * 2, 2);
                     }
                     // Address 0x45 lands in block 2 at byte 5; a record crossing a 32-byte
                     // boundary continues in the next block.
@@ -129,7 +129,7 @@ namespace Sombrero
                 case "04":
                     // Extended linear address record: the value becomes the upper 16 address bits,
                     // so 0x0001 gives base 0x10000.
-                    iAdditionalAddress = Convert.ToInt32(strLine.Substring(8, 4), 16) * 16 * 16 * 16 * 16;
+                    iAdditionalAddress = Convert.ToInt32(strLine.Substring(8, 4), 16) * 0x10000;
                     break;
                 default:
                     break;
